@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using Telerik.Windows.Controls.GridView;
+using Telerik.Windows.Controls;
+using System.Windows;
+namespace BusinessObjectValidation
+{
+    public partial class Window1 : Window, IComponentConnector
+    {
+        public Window1()
+        {
+            InitializeComponent();
+
+            InitializeData();
+        }
+        void InitializeData()
+        {
+            List<Person> data = new List<Person>
+            {
+                new Person() {Name = "Jame", City = "London", Age=45},
+                new Person() { Name = "Michael", City = "Berlin", Age=32 },
+                new Person() { Name = "Paul", City = "Paris", Age =36}
+            };
+
+            // ItemsSource is a plain List, so adding or removing items afterwards does not update
+            // the grid.
+            this.radGridView.ItemsSource = data;
+        }
+
+        void radGridView_PreviewValidate(object sender, Telerik.Windows.Controls.GridView.Cells.FieldValidatingRoutedEventArgs e)
+        {
+                bool isValid=true;
+                // Runs for every edited cell and casts NewValue to int, so it assumes the only
+                // editable value is Age; an edit to Name or City would fail here.
+                GridViewCell cell =  (GridViewCell)e.OriginalSource;
+                Person p = (Person)(cell.Field.Record as Telerik.Windows.Data.DataRecord).Data;
+                // The age is written to the record before validation, so a rejected value still
+                // remains on the Person.
+                p.Age = (int)e.NewValue;
+                isValid=p.Validate();                
+                e.ValidationResult = new System.Windows.Controls.ValidationResult(isValid,null);
+
+                if (!e.ValidationResult.IsValid)
+                    this.errorMessage.Text = "Invalid Value endtered!";
+                else
+                    this.errorMessage.Text = "Operation completed successfully";
+        }
+
+    }
+
+    public class Person
+    {
+        public string Name
+        {
+            get;
+            set;
+        }
+
+        public string City
+        {
+            get;
+            set;
+        }
+
+        public int Age
+        {
+            get;
+            set;
+        }
+
+        public bool Validate()
+        {
+            // Ages 30 and below fail; for example, 31 passes and 30 is rejected.
+            return Age > 30 ? true : false;
+        }
+    }
+}
