@@ -31,14 +31,13 @@ namespace BusinessObjectValidation
         void radGridView_PreviewValidate(object sender, Telerik.Windows.Controls.GridView.Cells.FieldValidatingRoutedEventArgs e)
         {
                 bool isValid=true;
-                // Runs for every edited cell and casts NewValue to int, so it assumes the only
-                // editable value is Age; an edit to Name or City would fail here.
                 GridViewCell cell =  (GridViewCell)e.OriginalSource;
                 Person p = (Person)(cell.Field.Record as Telerik.Windows.Data.DataRecord).Data;
-                // The age is written to the record before validation, so a rejected value still
-                // remains on the Person.
-                p.Age = (int)e.NewValue;
+                int age = p.Age;
+                if (e.NewValue is int)
+                    p.Age = (int)e.NewValue;
                 isValid=p.Validate();                
+                p.Age = age;
                 e.ValidationResult = new System.Windows.Controls.ValidationResult(isValid,null);
 
                 if (!e.ValidationResult.IsValid)
