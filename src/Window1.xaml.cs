@@ -71,7 +71,7 @@ namespace BusinessObjectValidation
         public bool Validate()
         {
             // Ages 30 and below fail; for example, 31 passes and 30 is rejected.
-            return Age > 30 ? true : false;
+            return Age > 30;
         }
     }
 }
