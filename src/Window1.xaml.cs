@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Controls;
-using System.Windows.Markup;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Controls;
 using System.Windows;
 namespace BusinessObjectValidation
 {
-    public partial class Window1 : Window, IComponentConnector
+    public partial class Window1 : Window
     {
         public Window1()
         {
